@@ -18,7 +18,7 @@ namespace DeviceList.Tests
           Assert.Equal(width < height, Assert.IsType<bool>(pair.Value[2]));
         }
 
-        dic.Clear();
+        Assert.True(dic.Remove("iPad 2048*1536 Portrait（1536*2048）"));
         Assert.Equal(20, IOSDevice.GetDevice().Count);
       }
     }
